@@ -1,0 +1,6 @@
+namespace Sample.ViewModels
+{
+    public class ViewModelLocator
+    {
+    }
+}
