@@ -1,11 +1,5 @@
-// Stand-in phone: no phone platform runs here. It gives Xamarin.Forms its platform services, starts
-// the real App, shows the page on top as text and taps the button whose text is typed.
-using System;
-using System.IO;
-using System.Linq;
+// Stand-in phone: gives Xamarin.Forms its platform services and runs the real App as text.
 using System.Reflection;
-using System.Threading;
-using System.Threading.Tasks;
 using Sample;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
