@@ -2,5 +2,9 @@ namespace Sample.ViewModels
 {
     public class ViewModelLocator
     {
+        readonly NavigationService navigation = new NavigationService();
+
+        public HomeViewModel Home => new HomeViewModel(navigation);
+        public SecondViewModel Second => new SecondViewModel(navigation);
     }
 }

@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+
+namespace Sample.ViewModels
+{
+    public class HomeViewModel
+    {
+        public HomeViewModel(NavigationService navigation)
+        {
+            BtnTappedCommand = new Command<string>(key => navigation.NavigateTo(key));
+        }
+
+        public Command<string> BtnTappedCommand { get; }
+    }
+}
