@@ -6,7 +6,7 @@ namespace Sample.ViewModels
     {
         public HomeViewModel(NavigationService navigation)
         {
-            BtnTappedCommand = new Command<string>(key => navigation.NavigateTo(key));
+            BtnTappedCommand = new Command<string>(key => navigation.NavigateTo(key, "From HomeView"));
         }
 
         public Command<string> BtnTappedCommand { get; }

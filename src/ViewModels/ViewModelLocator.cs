@@ -6,5 +6,6 @@ namespace Sample.ViewModels
 
         public HomeViewModel Home => new HomeViewModel(navigation);
         public SecondViewModel Second => new SecondViewModel(navigation);
+        public ThirdViewModel Third => new ThirdViewModel(navigation);
     }
 }
