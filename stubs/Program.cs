@@ -13,6 +13,8 @@ app.MainPage.IsPlatformEnabled = true;
 var nav = (NavigationPage)app.MainPage;
 for (var line = ""; line != null; line = Console.ReadLine())
 {
+    if (line == "Back")
+        nav.SendBackButtonPressed();
     nav.CurrentPage.Descendants().OfType<Button>().FirstOrDefault(b => b.Text == line)?.SendClicked();
     Console.WriteLine(nav.CurrentPage.Title);
     foreach (var button in nav.CurrentPage.Descendants().OfType<Button>())
